@@ -1,0 +1,5 @@
+public class SaveLoadManager {
+
+	public static string prefixDataPath = "." ;
+	
+}
